@@ -32,15 +32,17 @@ namespace VCSImpiccato
                 if (oControllo is Button)
                 {
                     ((Button)oControllo).Click += new EventHandler(ListaBottoni_Click);
+                    //un pulsante cliccato resta col focus: anche lui inoltra i tasti
+                    oControllo.KeyDown += new KeyEventHandler(PressioneTastiera);
                 }
                 // Runs once for every control in the group, but each run leaves the same result:
                 // all letter buttons disabled, so nothing can be guessed until cmdEstrai_Click
                 // draws a word and enables them.
                 AbilitaPulsanti(false);
             }//chiusura dell'iterazione attraverso la lista dei controlli
-            // The focused control receives KeyDown before the form, so the form and each of its
-            // direct children are subscribed to reach PressioneTastiera whatever has focus.
-            // Controls nested inside gboLettere are reached by neither subscription.
+            // The focused control receives KeyDown before the form, so the form, each of its
+            // direct children and the letter buttons inside gboLettere (subscribed above) are
+            // subscribed to reach PressioneTastiera whatever has focus.
             this.KeyDown += new KeyEventHandler(PressioneTastiera);
             //esegue l'iterazione attraverso tutti i controlli nel gruppo dei controlli
             foreach (Control c in this.Controls)
@@ -79,6 +81,9 @@ namespace VCSImpiccato
             // Disabled after playing so the same letter cannot be counted twice. The disabled
             // state also blocks the keyboard path.
             oButton.Enabled = false;
+            //Mono lascia il focus sul pulsante disabilitato e, chiusa una maschera modale,
+            //non lo ridà più alla form: la tastiera resterebbe muta. Lo passa a cmdEstrai
+            cmdEstrai.Focus();
         }//chiusura dell'evento Click
 
         /// <summary>
@@ -534,7 +539,7 @@ namespace VCSImpiccato
                         break;
                     case "Predestinazione":
                         fd.Descrizione("    " + Impiccato.Parola + ": \n" +
-                            "dottrina centrale nel pensiero 1ncalvinista secondo la quale Dio \n" +
+                            "dottrina centrale nel pensiero \ncalvinista secondo la quale Dio \n" +
                             "decide deliberatamente \n" +
                             "chi salvare e chi condannare. \n" +
                             "Per attenuare il rigore \n" +
