@@ -54,11 +54,14 @@ namespace VCSImpiccato.Tests
             return (T)f.Controls.Find(nome, true)[0];
         }
 
-        //come il mouse: il pulsante prende il focus, poi scatta il Click
-        private void Clic(string nome)
+        //come il mouse, un pulsante alla volta: prende il focus, poi scatta il Click
+        private void Clic(params string[] nomi)
         {
-            Trova<Button>(nome).Select();
-            Trova<Button>(nome).PerformClick();
+            foreach (string nome in nomi)
+            {
+                Trova<Button>(nome).Select();
+                Trova<Button>(nome).PerformClick();
+            }
         }
 
         //solleva KeyDown sul controllo, come quando è lui ad avere il focus
@@ -182,11 +185,7 @@ namespace VCSImpiccato.Tests
         public void Vittoria_ApreFVittoriaEMostraApprofondisci()
         {
             Avvia("Abiura");
-            Clic("cmdEstrai");
-            Clic("cmdA");
-            Clic("cmdB");
-            Clic("cmdI");
-            Clic("cmdU");
+            Clic("cmdEstrai", "cmdA", "cmdB", "cmdI", "cmdU");
             Assert.IsType<fVittoria>(Dialogo(() => Clic("cmdR")));
             Assert.Equal("Abiura", Trova<Label>("lblNascosta").Text);
             Assert.Equal("", Trova<Label>("lblVite").Text);
@@ -200,11 +199,7 @@ namespace VCSImpiccato.Tests
             Avvia("Abiura");
             for (int partita = 0; partita < 2; partita++)
             {
-                Clic("cmdEstrai");
-                foreach (string lettera in new[] { "cmdC", "cmdD", "cmdE", "cmdF", "cmdG" })
-                {
-                    Clic(lettera);
-                }
+                Clic("cmdEstrai", "cmdC", "cmdD", "cmdE", "cmdF", "cmdG");
                 Assert.Equal("patibolo6.png", Trova<PictureBox>("pctSfondo").ImageLocation);
                 Assert.IsType<fSconfitta>(Dialogo(() => Clic("cmdH")));
                 Assert.Equal("patibolo7.png", Trova<PictureBox>("pctSfondo").ImageLocation);
@@ -218,11 +213,7 @@ namespace VCSImpiccato.Tests
         public void Approfondisci_MostraLaDescrizioneDellaParola()
         {
             Avvia("Abiura");
-            Clic("cmdEstrai");
-            foreach (string lettera in new[] { "cmdA", "cmdB", "cmdI", "cmdU" })
-            {
-                Clic(lettera);
-            }
+            Clic("cmdEstrai", "cmdA", "cmdB", "cmdI", "cmdU");
             Dialogo(() => Clic("cmdR"));
             Form d = Dialogo(() => Clic("cmdDefinizione"));
             Assert.IsType<fDescrizione>(d);
