@@ -481,6 +481,7 @@ namespace VCSImpiccato
                 fv = new fVittoria();
                 // Modal: the form waits here until the player closes the victory dialog.
                 fv.ShowDialog();
+                fv.Dispose();
             }
 
 
@@ -594,6 +595,7 @@ namespace VCSImpiccato
                 }
                 // Modal: the game stays blocked until the description dialog is closed.
                 fd.ShowDialog();
+                fd.Dispose();
             }
             else
             {
@@ -640,6 +642,7 @@ namespace VCSImpiccato
                 //Apro la maschera della sconfitta
                 fs = new fSconfitta();
                 fs.ShowDialog();
+                fs.Dispose();
                 //Abilito la definizione
                 cmdDefinizione.Enabled = true;
                 // Shown only once the loss dialog has been closed, because ShowDialog blocks until

@@ -71,6 +71,9 @@ namespace VCSImpiccato.Tests
                 .Invoke(c, new object[] { new KeyEventArgs(tasto) });
         }
 
+        //testo dei controlli dell'ultima maschera modale, letto prima che si chiuda
+        private static string testoDialogo;
+
         //esegue l'azione, fa girare i timer e chiude la prima maschera modale che si apre
         private static Form Dialogo(Action azione)
         {
@@ -89,6 +92,11 @@ namespace VCSImpiccato.Tests
                 if (aperta != null)
                 {
                     chiudi.Stop();
+                    testoDialogo = "";
+                    foreach (Control c in aperta.Controls)
+                    {
+                        testoDialogo += c.Text;
+                    }
                     aperta.Close();
                 }
             };
@@ -217,7 +225,7 @@ namespace VCSImpiccato.Tests
             Dialogo(() => Clic("cmdR"));
             Form d = Dialogo(() => Clic("cmdDefinizione"));
             Assert.IsType<fDescrizione>(d);
-            Assert.Contains("Abiura: \nrinnegare pubblicamente", d.Controls["lblDescrizione"].Text);
+            Assert.Contains("Abiura: \nrinnegare pubblicamente", testoDialogo);
         }
 
         [Fact]
