@@ -31,7 +31,7 @@ namespace VCSImpiccato
                         //cicla finché non trova il primo pulsante in elenco
                 if (oControllo is Button)
                 {
-                    ((Button)oControllo).Click += new EventHandler(ListaBottoni_Click);
+                    oControllo.Click += new EventHandler(ListaBottoni_Click);
                     //un pulsante cliccato resta col focus: anche lui inoltra i tasti
                     oControllo.KeyDown += new KeyEventHandler(PressioneTastiera);
                 }
@@ -75,8 +75,7 @@ namespace VCSImpiccato
         /// </summary>
         public void ListaBottoni_Click(Object sender, EventArgs e)
         {
-            Button oButton = new Button();
-            oButton = (Button)sender;
+            Button oButton = (Button)sender;
             Gioca(oButton.Text);
             // Disabled after playing so the same letter cannot be counted twice. The disabled
             // state also blocks the keyboard path.
