@@ -212,7 +212,7 @@ namespace VCSImpiccato
                     {
                         if (cmdK.Enabled)
                         {
-                            Gioca("K");
+                            Gioca("k");
                             cmdK.Enabled = false;
                         }
                     }
@@ -222,7 +222,7 @@ namespace VCSImpiccato
                     {
                         if (cmdL.Enabled)
                         {
-                            Gioca("L");
+                            Gioca("l");
                             cmdL.Enabled = false;
                         }
                     }
@@ -333,7 +333,7 @@ namespace VCSImpiccato
                     {
                         if (cmdW.Enabled)
                         {
-                            Gioca("W");
+                            Gioca("w");
                             cmdW.Enabled = false;
                         }
                     }

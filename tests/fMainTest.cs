@@ -173,7 +173,7 @@ namespace VCSImpiccato.Tests
             Clic("cmdE");
             //il focus non resta sul pulsante disabilitato: Mono non lo ridarebbe dopo una maschera
             Assert.True(f.ActiveControl.Enabled);
-            //il pulsante cliccato, dentro gboLettere, inoltra i tasti; L arriva maiuscola
+            //il pulsante cliccato, dentro gboLettere, inoltra i tasti
             Tasto(Trova<Button>("cmdE"), Keys.L);
             Tasto(Trova<Button>("cmdEstrai"), Keys.C);
             Assert.Equal("C**c*l**", Trova<Label>("lblNascosta").Text);
