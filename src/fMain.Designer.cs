@@ -39,7 +39,7 @@ namespace VCSImpiccato
         private System.Windows.Forms.Button cmdDefinizione;
         private System.Windows.Forms.PictureBox pctSfondo;
         private System.Windows.Forms.Timer tmrSfuma;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblTitolo;
         private System.Windows.Forms.Timer tmrVite;
         private System.Windows.Forms.Button cmdClose;
 
@@ -99,7 +99,7 @@ namespace VCSImpiccato
             this.cmdDefinizione = new System.Windows.Forms.Button();
             this.pctSfondo = new System.Windows.Forms.PictureBox();
             this.tmrSfuma = new System.Windows.Forms.Timer(this.components);
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblTitolo = new System.Windows.Forms.Label();
             this.tmrVite = new System.Windows.Forms.Timer(this.components);
             this.cmdClose = new System.Windows.Forms.Button();
             this.gboLettere.SuspendLayout();
@@ -466,17 +466,17 @@ namespace VCSImpiccato
             this.tmrSfuma.Interval = 1;
             this.tmrSfuma.Tick += new System.EventHandler(this.tmrSfuma_Tick);
             // 
-            // label1
+            // lblTitolo
             // 
-            this.label1.AutoSize = true;
-            this.label1.BackColor = System.Drawing.Color.Transparent;
-            this.label1.Font = new System.Drawing.Font("Monotype Corsiva", 24F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.ForeColor = System.Drawing.Color.White;
-            this.label1.Location = new System.Drawing.Point(12, 9);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(887, 78);
-            this.label1.TabIndex = 60;
-            this.label1.Text = "                                    BRUCIA L\'ERETICO:\r\nindividua il le" +
+            this.lblTitolo.AutoSize = true;
+            this.lblTitolo.BackColor = System.Drawing.Color.Transparent;
+            this.lblTitolo.Font = new System.Drawing.Font("Monotype Corsiva", 24F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitolo.ForeColor = System.Drawing.Color.White;
+            this.lblTitolo.Location = new System.Drawing.Point(12, 9);
+            this.lblTitolo.Name = "lblTitolo";
+            this.lblTitolo.Size = new System.Drawing.Size(887, 78);
+            this.lblTitolo.TabIndex = 60;
+            this.lblTitolo.Text = "                                    BRUCIA L\'ERETICO:\r\nindividua il le" +
     "ssico del Seicento, tra Riforma, Controriforma e Barocco!";
             // 
             // tmrVite
@@ -513,7 +513,7 @@ namespace VCSImpiccato
             this.Controls.Add(this.cmdClose);
             this.Controls.Add(this.pctSfondo);
             this.Controls.Add(this.cmdDefinizione);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblTitolo);
             this.Controls.Add(this.gboLettere);
             this.Controls.Add(this.lblVite);
             this.Controls.Add(this.lblNascosta);

@@ -129,7 +129,7 @@ namespace VCSImpiccato.Tests
             Avvia("Abiura");
             Assert.NotNull(f.Icon);
             Assert.NotNull(f.BackgroundImage);
-            Assert.Contains("BRUCIA L'ERETICO", Trova<Label>("label1").Text);
+            Assert.Contains("BRUCIA L'ERETICO", Trova<Label>("lblTitolo").Text);
             Assert.Equal(26, Trova<GroupBox>("gboLettere").Controls.Count);
             Assert.True(LettereAbilitate(false));
             //tmrVite gira dall'avvio: con 6 tentativi non apre la sconfitta
